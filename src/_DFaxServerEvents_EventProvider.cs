@@ -11,7 +11,11 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 
-internal sealed partial class _DFaxServerEvents_EventProvider : IDisposable {
+internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvents_Event, IDisposable {
+	private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+	private ArrayList m_aEventSinkHelpers;
+	private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
 	/// <summary>
 	/// The six events below differ only in which delegate field they set and compare; a change here
 	/// must be repeated in each.
@@ -270,6 +274,22 @@ internal sealed partial class _DFaxServerEvents_EventProvider : IDisposable {
 		// from running it a second time.
 		Finalize();
 		GC.SuppressFinalize(this);
+	}
+
+	/// <summary>
+	/// Unadvises every helper still advised and releases the connection point, so that a later add
+	/// starts afresh through Init.
+	/// </summary>
+	private void Finalize() {
+		lock (this) {
+			if (m_ConnectionPoint == null) return;
+			foreach (_DFaxServerEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+				m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			}
+			Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
+			m_aEventSinkHelpers = null;
+		}
 	}
 }
 }
