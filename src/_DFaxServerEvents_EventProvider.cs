@@ -270,8 +270,8 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	}
 
 	public void Dispose() {
-		// Runs the finalization logic eagerly; SuppressFinalize then keeps the garbage collector
-		// from running it a second time.
+		// Runs the finalization logic now. Finalize is a plain method here that the garbage
+		// collector never calls, so a provider that is not disposed keeps its sinks advised.
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
