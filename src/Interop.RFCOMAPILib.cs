@@ -6,7 +6,7 @@ namespace RFCOMAPILib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("4A9D27C2-F039-45D2-B4B9-2DDB21133CE8"), DefaultMember("Fax")]
+    [ComImport, TypeLibType(0x1040), Guid("4A9D27C2-F039-45D2-B4B9-2DDB21133CE8"), DefaultMember("Fax")]
     public interface ArchiveEvent
     {
         [DispId(0)]
@@ -46,7 +46,7 @@ namespace RFCOMAPILib
         }
     }
 
-    [ComImport, Guid("5E7A3FC9-B741-4FB7-90EB-B24160AAB58F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5E7A3FC9-B741-4FB7-90EB-B24160AAB58F"), TypeLibType(0x1040)]
     public interface Attachment
     {
         [IndexerName("XMLEx"), DispId(9)]
@@ -63,7 +63,7 @@ namespace RFCOMAPILib
         aNone = 0
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("754E1277-3827-48C7-BB0B-025B403AC0FD")]
+    [ComImport, TypeLibType(0x1040), Guid("754E1277-3827-48C7-BB0B-025B403AC0FD")]
     public interface Attachments : IEnumerable
     {
         [DispId(1)]
@@ -109,7 +109,7 @@ namespace RFCOMAPILib
         aprMedium = 1
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("4A54921D-B729-442A-9299-329B50F600F1")]
+    [ComImport, TypeLibType(0x1040), Guid("4A54921D-B729-442A-9299-329B50F600F1")]
     public interface BillingCode
     {
         [DispId(0)]
@@ -143,7 +143,7 @@ namespace RFCOMAPILib
         True = 1
     }
 
-    [ComImport, Guid("76C38BF1-4AF8-4E47-A2EE-C269D58D3BFA"), DefaultMember("Fax"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("76C38BF1-4AF8-4E47-A2EE-C269D58D3BFA"), DefaultMember("Fax"), TypeLibType(0x1040)]
     public interface CompleteEvent
     {
         [DispId(0)]
@@ -165,7 +165,7 @@ namespace RFCOMAPILib
         string XML { [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
-    [ComImport, Guid("6D4B7672-95BE-468E-A718-EF53E3A5DE02"), TypeLibType((short) 0x1040), DefaultMember("Handle")]
+    [ComImport, Guid("6D4B7672-95BE-468E-A718-EF53E3A5DE02"), TypeLibType(0x1040), DefaultMember("Handle")]
     public interface Delegate
     {
         [DispId(0)]
@@ -184,7 +184,7 @@ namespace RFCOMAPILib
         void ReadFromXML([In, MarshalAs(UnmanagedType.BStr)] string XMLFileName);
     }
 
-    [ComImport, Guid("62551E19-012A-48A9-A606-3571C036C8C2"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("62551E19-012A-48A9-A606-3571C036C8C2"), TypeLibType(0x1040)]
     public interface Delegates : IEnumerable
     {
         [DispId(1)]
@@ -224,7 +224,7 @@ namespace RFCOMAPILib
         erfStandard = 2
     }
 
-    [ComImport, Guid("18D3EC32-5B38-4A1D-966A-994847C90992"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("18D3EC32-5B38-4A1D-966A-994847C90992"), TypeLibType(0x1040)]
     public interface Fax
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -4,7 +4,7 @@ namespace RFCOMAPILib
     
     [System.Runtime.InteropServices.GuidAttribute("C8B53D39-DB33-4F45-AB31-27D13F884A43")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface FaxHistories : System.Collections.IEnumerable
     {
         
@@ -55,7 +55,7 @@ namespace RFCOMAPILib
     
     [System.Runtime.InteropServices.GuidAttribute("6BAD6E7E-B55B-4CD7-AA4F-E1D8FDF80B47")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Faxes : System.Collections.IEnumerable
     {
         
@@ -97,7 +97,7 @@ namespace RFCOMAPILib
     [System.Runtime.InteropServices.GuidAttribute("0187CA55-C98D-48C1-8A90-4850DA384BCA")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("ID")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Folder
     {
         
@@ -141,7 +141,7 @@ namespace RFCOMAPILib
     
     [System.Runtime.InteropServices.GuidAttribute("44E62C87-E2A5-4A61-BD69-6C0850A7AF94")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Folders : System.Collections.IEnumerable
     {
         
@@ -198,7 +198,7 @@ namespace RFCOMAPILib
     
     [System.Runtime.InteropServices.GuidAttribute("9F386618-764B-48F8-A5BF-3682B03DE840")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Form
     {
         
@@ -303,7 +303,7 @@ namespace RFCOMAPILib
     
     [System.Runtime.InteropServices.GuidAttribute("A4412691-8414-4971-846D-2740A7895082")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Group
     {
         
@@ -402,7 +402,7 @@ namespace RFCOMAPILib
     
     [System.Runtime.InteropServices.GuidAttribute("BDA22AE4-9456-4854-A8FF-F330B918C582")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface LibraryDocument
     {
         
@@ -424,7 +424,7 @@ namespace RFCOMAPILib
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(7)]
-        void AdjustUsage([System.Runtime.InteropServices.InAttribute()] RFCOMAPILib.LibraryDocumentUsageType LibDocUsage=RFCOMAPILib.LibraryDocumentUsageType.lduLAN, [System.Runtime.InteropServices.InAttribute()] short IncrementUsageBy=((short)(1)));
+        void AdjustUsage([System.Runtime.InteropServices.InAttribute()] RFCOMAPILib.LibraryDocumentUsageType LibDocUsage=RFCOMAPILib.LibraryDocumentUsageType.lduLAN, [System.Runtime.InteropServices.InAttribute()] short IncrementUsageBy=1);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(26)]
@@ -463,7 +463,7 @@ namespace RFCOMAPILib
     [System.Runtime.InteropServices.GuidAttribute("ECD9B015-9CF1-4E69-832F-AF15EF2DF172")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Fax")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface MessageEvent
     {
         
