@@ -336,7 +336,7 @@ namespace RFCOMAPILib
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         int Raw
         {
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.DispIdAttribute(10)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
@@ -437,7 +437,7 @@ namespace RFCOMAPILib
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         int Raw
         {
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.DispIdAttribute(12)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
@@ -751,7 +751,7 @@ namespace RFCOMAPILib
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         new int Raw
         {
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Runtime.InteropServices.TypeLibFuncFlags)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.DispIdAttribute(10)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;

@@ -263,7 +263,7 @@ namespace RFCOMAPILib
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(7)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         

@@ -137,9 +137,9 @@ public interface Users : IEnumerable
 	void Refresh();
 
 	/// <summary>
-	/// TypeLibFunc 64 flags the member hidden in the type library; C# still sees and can call it.
+	/// FHidden flags the member hidden in the type library; C# still sees and can call it.
 	/// </summary>
-	[TypeLibFunc((short)64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(7)]
 	[return: MarshalAs(UnmanagedType.BStr)]
@@ -163,7 +163,7 @@ public interface Users : IEnumerable
 	string get_XMLEx([In] BoolType IncludeXMLHeaderFooter, [In] int RecordLevel);
 
 	[DispId(11)]
-	[TypeLibFunc((short)64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[SpecialName]
 	[return: MarshalAs(UnmanagedType.BStr)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -174,7 +174,7 @@ public interface Users : IEnumerable
 	void Sort();
 
 	[DispId(13)]
-	[TypeLibFunc((short)64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void SortClientSide();
 }

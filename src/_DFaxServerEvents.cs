@@ -8,13 +8,13 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// InterfaceType(2) makes it dispatch-only, so the server reaches each method through IDispatch by
-/// DispId; renumbering a DispId would send notifications to the wrong method.
+/// InterfaceIsIDispatch makes it dispatch-only, so the server reaches each method through IDispatch
+/// by DispId; renumbering a DispId would send notifications to the wrong method.
 /// </summary>
 [ComImport]
 [Guid("697C743A-86E2-42E9-B6AB-4F4916285795")]
-[TypeLibType(4096)]
-[InterfaceType(2)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface _DFaxServerEvents
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]
