@@ -23,17 +23,14 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	public event _DFaxServerEvents_OnCompleteEventEventHandler OnCompleteEvent {
 		add {
 			_DFaxServerEvents_SinkHelper sinkHelper;
-			int cookie;
 			lock (this) {
 				// Init runs on the first add and again after the last remove has released the
 				// connection point and nulled the list.
 				if (m_ConnectionPoint == null) Init();
 				sinkHelper = new _DFaxServerEvents_SinkHelper();
-				cookie = 0;
 				// If Advise throws, the helper was never added to the list, so remove cannot later
 				// find or unadvise it.
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				// The delegate is set after Advise, so a callback arriving in between finds a null
 				// field and is dropped.
 				sinkHelper.m_OnCompleteEventDelegate = value;
@@ -75,13 +72,10 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	public event _DFaxServerEvents_OnNewFaxEventEventHandler OnNewFaxEvent {
 		add {
 			_DFaxServerEvents_SinkHelper sinkHelper;
-			int cookie;
 			lock (this) {
 				if (m_ConnectionPoint == null) Init();
 				sinkHelper = new _DFaxServerEvents_SinkHelper();
-				cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnNewFaxEventDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -110,13 +104,10 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	public event _DFaxServerEvents_OnArchiveEventEventHandler OnArchiveEvent {
 		add {
 			_DFaxServerEvents_SinkHelper sinkHelper;
-			int cookie;
 			lock (this) {
 				if (m_ConnectionPoint == null) Init();
 				sinkHelper = new _DFaxServerEvents_SinkHelper();
-				cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnArchiveEventDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -145,13 +136,10 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	public event _DFaxServerEvents_OnMessageEventEventHandler OnMessageEvent {
 		add {
 			_DFaxServerEvents_SinkHelper sinkHelper;
-			int cookie;
 			lock (this) {
 				if (m_ConnectionPoint == null) Init();
 				sinkHelper = new _DFaxServerEvents_SinkHelper();
-				cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnMessageEventDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -180,13 +168,10 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	public event _DFaxServerEvents_OnValidateEventEventHandler OnValidateEvent {
 		add {
 			_DFaxServerEvents_SinkHelper sinkHelper;
-			int cookie;
 			lock (this) {
 				if (m_ConnectionPoint == null) Init();
 				sinkHelper = new _DFaxServerEvents_SinkHelper();
-				cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnValidateEventDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -215,13 +200,10 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	public event _DFaxServerEvents_OnMessageRouteEventEventHandler OnMessageRouteEvent {
 		add {
 			_DFaxServerEvents_SinkHelper sinkHelper;
-			int cookie;
 			lock (this) {
 				if (m_ConnectionPoint == null) Init();
 				sinkHelper = new _DFaxServerEvents_SinkHelper();
-				cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnMessageRouteEventDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -252,10 +234,10 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	/// fails it throws and leaves m_ConnectionPoint null, so the next add retries.
 	/// </summary>
 	private void Init() {
-		System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-		Guid eventsInterfaceId = new Guid(new byte[] { 0x3A, 0x74, 0x7C, 0x69, 0xE2, 0x86, 0xE9, 0x42, 0xB6, 0xAB, 0x4F, 0x49, 0x16, 0x28, 0x57, 0x95 });
+		System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+		Guid eventsInterfaceId = typeof(_DFaxServerEvents).GUID;
 		m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out connectionPoint);
-		m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+		m_ConnectionPoint = connectionPoint;
 		// A fresh list is created with each new connection point, so helpers never outlive the
 		// connection they were advised on.
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
