@@ -252,9 +252,9 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	}
 
 	public void Dispose() {
-		// Runs the finalization logic now. Finalize is a plain method here that the garbage
-		// collector never calls, so a provider that is not disposed keeps its sinks advised.
-		Finalize();
+		// Nothing else unadvises the helpers, so a provider that is not disposed keeps its sinks
+		// advised.
+		UnadviseAll();
 		GC.SuppressFinalize(this);
 	}
 
@@ -262,7 +262,7 @@ internal sealed partial class _DFaxServerEvents_EventProvider : _DFaxServerEvent
 	/// Unadvises every helper still advised and releases the connection point, so that a later add
 	/// starts afresh through Init.
 	/// </summary>
-	private void Finalize() {
+	private void UnadviseAll() {
 		lock (this) {
 			if (m_ConnectionPoint == null) return;
 			foreach (_DFaxServerEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
